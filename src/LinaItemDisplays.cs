@@ -203,7 +203,7 @@ namespace LinaMod.Characters.Survivors.Lina.Content
                                                            ItemDisplays.CreateDisplayRule(ItemDisplays.LoadDisplay("DisplaySnail"), "clavicle_L", new Vector3(-0.00053f, 0.09393f, -0.01136f), new Vector3(352.7809f, 281.6274f, 81.1847f), new Vector3(0.03541f, 0.03541f, 0.03541f))));
             itemDisplayRules.Add(ItemDisplays.CreateDisplayRuleGroupWithRules(ItemDisplays.KeyAssets["Hoof"],
                                                            ItemDisplays.CreateDisplayRule(ItemDisplays.LoadDisplay("DisplayHoof"), "ankle_L", new Vector3(0.00844f, 0.23508f, 0.02608f), new Vector3(79.35482f, 58.87844f, 160.2359f), new Vector3(0.08978f, 0.07808f, 0.05239f)),
-                                                           ItemDisplays.CreateLimbMaskDisplayRule(LimbFlags.RightCalf)));
+                                                           ItemDisplays.CreateLimbMaskDisplayRule(LimbFlags.LeftCalf)));
             // An x rotation of 288.6819 is the same as -71.3181. The zero y and z keep the ring
             // turned about x alone.
             itemDisplayRules.Add(ItemDisplays.CreateDisplayRuleGroupWithRules(ItemDisplays.KeyAssets["IceRing"],
@@ -720,15 +720,11 @@ namespace LinaMod.Characters.Survivors.Lina.Content
                                                            ItemDisplays.CreateDisplayRule(ItemDisplays.LoadDisplay("DisplayWispOnKill"), "Root_0", new Vector3(-0.15109f, 0.19673f, -0.0132f), new Vector3(20.71616f, 259.8704f, 180.9904f), new Vector3(0.1543f, 0.1543f, 0.1543f))));
             itemDisplayRules.Add(ItemDisplays.CreateDisplayRuleGroupWithRules(ItemDisplays.KeyAssets["WyrmOnHit"],
                                                            ItemDisplays.CreateDisplayRule(ItemDisplays.LoadDisplay("DisplayWyrmOnHit"), "knee_L", new Vector3(-0.01933f, 0.31573f, 0.02541f), new Vector3(347.2281f, 248.4927f, 142.4866f), new Vector3(0.03683f, 0.03683f, 0.03683f))));
-            itemDisplayRules.Add(ItemDisplays.CreateDisplayRuleGroupWithRules(ItemDisplays.KeyAssets["WyrmOnHit"],
-                                                           ItemDisplays.CreateDisplayRule(ItemDisplays.LoadDisplay("DisplayWyrmOnHit"), "knee_L", new Vector3(-0.01933f, 0.31573f, 0.02541f), new Vector3(347.2281f, 248.4927f, 142.4866f), new Vector3(0.03683f, 0.03683f, 0.03683f))));
 
             // A scale of 0.00907 is tiny compared with most entries. The prefab must be large at
             // native size, so small changes here make large visible differences.
             itemDisplayRules.Add(ItemDisplays.CreateDisplayRuleGroupWithRules(ItemDisplays.KeyAssets["EliteBeadEquipment"],
                                                                               ItemDisplays.CreateDisplayRule(ItemDisplays.LoadDisplay("DisplayEliteBeadSpike"), "Head_1", new Vector3(0.13443f, -0.00002f, 0.00000f), new Vector3(90.00000f, 90.00000f, 0.00000f), new Vector3(0.00907f, 0.00907f, 0.00907f))));
-            itemDisplayRules.Add(ItemDisplays.CreateDisplayRuleGroupWithRules(ItemDisplays.KeyAssets["EliteCollectiveEquipment"],
-                                                                              ItemDisplays.CreateDisplayRule(ItemDisplays.LoadDisplay("DisplayEliteCollectiveHorn"), "Head_0", new Vector3(-0.01945f, 0.12509f, -0.01546f), new Vector3(0.00000f, 72.75948f, 359.15860f), new Vector3(-0.13399f, 0.13399f, -0.13399f))));
             itemDisplayRules.Add(ItemDisplays.CreateDisplayRuleGroupWithRules(ItemDisplays.KeyAssets["EliteCollectiveEquipment"],
                                                                               ItemDisplays.CreateDisplayRule(ItemDisplays.LoadDisplay("DisplayEliteCollectiveHorn"), "Head_0", new Vector3(-0.01945f, 0.12509f, -0.01546f), new Vector3(0.00000f, 72.75948f, 359.15860f), new Vector3(-0.13399f, 0.13399f, -0.13399f)),
                                                                               ItemDisplays.CreateDisplayRule(ItemDisplays.LoadDisplay("DisplayEliteCollectiveRing"), "Head_1", new Vector3(0.00000f, 0.00000f, 0.00000f), new Vector3(77.50076f, 228.33720f, 26.00917f), new Vector3(0.30000f, 0.30000f, 0.30000f)),

@@ -43,6 +43,6 @@ namespace RoR2
         None = 0,
         Head = 1,
         RightArm = 2,
-        RightCalf = 4,
+        LeftCalf = 4,
     }
 }

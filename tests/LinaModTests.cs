@@ -19,7 +19,7 @@ public class LinaModTests
         string[] writtenKeys = Regex.Matches(File.ReadAllText(Path.Combine(System.AppContext.BaseDirectory, "LinaItemDisplays.cs")), "KeyAssets\\[\"(\\w+)\"\\]")
             .Select(match => match.Groups[1].Value).ToArray();
         Assert.Equal("idrsLina", ruleSet.name);
-        Assert.Equal(249, writtenKeys.Length);
+        Assert.Equal(247, writtenKeys.Length);
         Assert.Equal(writtenKeys, ruleSet.keyAssetRuleGroups.Select(group => group.keyAsset.name));
 
         ItemDisplayRuleSet vanilla = Addressables.LoadAssetAsync<ItemDisplayRuleSet>("RoR2/Base/Commando/idrsCommando.asset").WaitForCompletion();
@@ -39,6 +39,10 @@ public class LinaModTests
         Assert.Equal(LimbFlags.Head, empowerAlways[0].limbMask);
         Assert.Null(empowerAlways[0].followerPrefab);
         Assert.Equal(new[] { "DisplaySunHeadNeck", "DisplaySunHead" }, empowerAlways.Skip(1).Select(r => r.followerPrefab.name));
+
+        ItemDisplayRule[] hoof = ruleSet.keyAssetRuleGroups.Single(group => group.keyAsset.name == "Hoof").displayRuleGroup.rules;
+        Assert.Equal("ankle_L", hoof[0].childName);
+        Assert.Equal(LimbFlags.LeftCalf, hoof[1].limbMask);
     }
 
     [Fact]
